@@ -332,8 +332,8 @@ public class IGMSysModel : global::System.IDisposable {
     return ret;
   }
 
-  public virtual WStringArray getHorizonNameList() {
-    WStringArray ret = new WStringArray(gmsysPINVOKE.IGMSysModel_getHorizonNameList(swigCPtr), true);
+  public virtual StringArray getHorizonNameList() {
+    StringArray ret = new StringArray(gmsysPINVOKE.IGMSysModel_getHorizonNameList(swigCPtr), true);
     return ret;
   }
 

@@ -1,0 +1,14 @@
+// Stand-in for the native modelling engine (the DllImport library gmsys), which cannot be had
+// here. It exports the CSharp_* entry points that src/gmsysPINVOKE.cs declares, with plain C
+// types on the boundary. See ../../README.md for what it computes and what it leaves out.
+#pragma once
+
+#define GMS_EXPORT extern "C" __attribute__((visibility("default")))
+
+// Raises a managed exception into the caller's next SWIGPendingException.Retrieve.
+void gms_raise_application(const char *message);
+void gms_raise_argument_null(const char *message, const char *param);
+void gms_raise_argument_out_of_range(const char *message, const char *param);
+
+// A copy of s in malloc'd memory, which the .NET marshaller frees for a returned string.
+char *gms_strdup(const char *s);
