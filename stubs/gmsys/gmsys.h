@@ -5,10 +5,5 @@
 
 #define GMS_EXPORT extern "C" __attribute__((visibility("default")))
 
-// Raises a managed exception into the caller's next SWIGPendingException.Retrieve.
-void gms_raise_application(const char *message);
-void gms_raise_argument_null(const char *message, const char *param);
-void gms_raise_argument_out_of_range(const char *message, const char *param);
-
 // A copy of s in malloc'd memory, which the .NET marshaller frees for a returned string.
 char *gms_strdup(const char *s);

@@ -17,10 +17,6 @@ GMS_EXPORT void SWIGRegisterExceptionCallbacks_gmsys(ExceptionCallback applicati
   argument_out_of_range_callback = argument_out_of_range;
 }
 
-void gms_raise_application(const char *message) { application_callback(message); }
-void gms_raise_argument_null(const char *message, const char *param) { argument_null_callback(message, param); }
-void gms_raise_argument_out_of_range(const char *message, const char *param) { argument_out_of_range_callback(message, param); }
-
 char *gms_strdup(const char *s) {
   size_t n = strlen(s) + 1;
   return static_cast<char *>(memcpy(malloc(n), s, n));
