@@ -35,6 +35,29 @@ public class DPair : IDisposable {
     }
   }
 
+  public double first {
+    set {
+      gmsysPINVOKE.DPair_first_set(swigCPtr, value);
+    } 
+    get {
+      double ret = gmsysPINVOKE.DPair_first_get(swigCPtr);
+      return ret;
+    } 
+  }
+
+  public double second {
+    set {
+      gmsysPINVOKE.DPair_second_set(swigCPtr, value);
+    } 
+    get {
+      double ret = gmsysPINVOKE.DPair_second_get(swigCPtr);
+      return ret;
+    } 
+  }
+
+  public DPair() : this(gmsysPINVOKE.new_DPair(), true) {
+  }
+
 }
 
 }

@@ -35,6 +35,29 @@ public class DRange : IDisposable {
     }
   }
 
+  public double min {
+    set {
+      gmsysPINVOKE.DRange_min_set(swigCPtr, value);
+    } 
+    get {
+      double ret = gmsysPINVOKE.DRange_min_get(swigCPtr);
+      return ret;
+    } 
+  }
+
+  public double max {
+    set {
+      gmsysPINVOKE.DRange_max_set(swigCPtr, value);
+    } 
+    get {
+      double ret = gmsysPINVOKE.DRange_max_get(swigCPtr);
+      return ret;
+    } 
+  }
+
+  public DRange() : this(gmsysPINVOKE.new_DRange(), true) {
+  }
+
 }
 
 }

@@ -35,6 +35,29 @@ public class IPair : IDisposable {
     }
   }
 
+  public int first {
+    set {
+      gmsysPINVOKE.IPair_first_set(swigCPtr, value);
+    } 
+    get {
+      int ret = gmsysPINVOKE.IPair_first_get(swigCPtr);
+      return ret;
+    } 
+  }
+
+  public int second {
+    set {
+      gmsysPINVOKE.IPair_second_set(swigCPtr, value);
+    } 
+    get {
+      int ret = gmsysPINVOKE.IPair_second_get(swigCPtr);
+      return ret;
+    } 
+  }
+
+  public IPair() : this(gmsysPINVOKE.new_IPair(), true) {
+  }
+
 }
 
 }

@@ -1812,6 +1812,11 @@ class gmsysPINVOKE {
   [DllImport("gmsys", EntryPoint="CSharp_validTimeUnit")] public static extern bool validTimeUnit(int jarg1);
   [DllImport("gmsys", EntryPoint="CSharp_validUnit")] public static extern bool validUnit(int jarg1);
   [DllImport("gmsys", EntryPoint="CSharp_delete_DPair")] public static extern void delete_DPair(HandleRef jarg1);
+  [DllImport("gmsys", EntryPoint="CSharp_DPair_first_set")] public static extern void DPair_first_set(HandleRef jarg1, double jarg2);
+  [DllImport("gmsys", EntryPoint="CSharp_DPair_first_get")] public static extern double DPair_first_get(HandleRef jarg1);
+  [DllImport("gmsys", EntryPoint="CSharp_DPair_second_set")] public static extern void DPair_second_set(HandleRef jarg1, double jarg2);
+  [DllImport("gmsys", EntryPoint="CSharp_DPair_second_get")] public static extern double DPair_second_get(HandleRef jarg1);
+  [DllImport("gmsys", EntryPoint="CSharp_new_DPair")] public static extern IntPtr new_DPair();
   [DllImport("gmsys", EntryPoint="CSharp_delete_DPoint")] public static extern void delete_DPoint(HandleRef jarg1);
   [DllImport("gmsys", EntryPoint="CSharp_DPoint_x_set")] public static extern void DPoint_x_set(HandleRef jarg1, double jarg2);
   [DllImport("gmsys", EntryPoint="CSharp_DPoint_x_get")] public static extern double DPoint_x_get(HandleRef jarg1);
@@ -1825,6 +1830,11 @@ class gmsysPINVOKE {
   [DllImport("gmsys", EntryPoint="CSharp_new_DPointList")] public static extern IntPtr new_DPointList();
   [DllImport("gmsys", EntryPoint="CSharp_DPointList_getitem")] public static extern IntPtr DPointList_getitem(HandleRef jarg1, int jarg2);
   [DllImport("gmsys", EntryPoint="CSharp_delete_DRange")] public static extern void delete_DRange(HandleRef jarg1);
+  [DllImport("gmsys", EntryPoint="CSharp_DRange_min_set")] public static extern void DRange_min_set(HandleRef jarg1, double jarg2);
+  [DllImport("gmsys", EntryPoint="CSharp_DRange_min_get")] public static extern double DRange_min_get(HandleRef jarg1);
+  [DllImport("gmsys", EntryPoint="CSharp_DRange_max_set")] public static extern void DRange_max_set(HandleRef jarg1, double jarg2);
+  [DllImport("gmsys", EntryPoint="CSharp_DRange_max_get")] public static extern double DRange_max_get(HandleRef jarg1);
+  [DllImport("gmsys", EntryPoint="CSharp_new_DRange")] public static extern IntPtr new_DRange();
   [DllImport("gmsys", EntryPoint="CSharp_delete_DRect")] public static extern void delete_DRect(HandleRef jarg1);
   [DllImport("gmsys", EntryPoint="CSharp_DRect_x1_set")] public static extern void DRect_x1_set(HandleRef jarg1, double jarg2);
   [DllImport("gmsys", EntryPoint="CSharp_DRect_x1_get")] public static extern double DRect_x1_get(HandleRef jarg1);
@@ -1844,6 +1854,11 @@ class gmsysPINVOKE {
   [DllImport("gmsys", EntryPoint="CSharp_delete_IGMWell")] public static extern void delete_IGMWell(HandleRef jarg1);
   [DllImport("gmsys", EntryPoint="CSharp_delete_IGMWellHorizon")] public static extern void delete_IGMWellHorizon(HandleRef jarg1);
   [DllImport("gmsys", EntryPoint="CSharp_delete_IPair")] public static extern void delete_IPair(HandleRef jarg1);
+  [DllImport("gmsys", EntryPoint="CSharp_IPair_first_set")] public static extern void IPair_first_set(HandleRef jarg1, int jarg2);
+  [DllImport("gmsys", EntryPoint="CSharp_IPair_first_get")] public static extern int IPair_first_get(HandleRef jarg1);
+  [DllImport("gmsys", EntryPoint="CSharp_IPair_second_set")] public static extern void IPair_second_set(HandleRef jarg1, int jarg2);
+  [DllImport("gmsys", EntryPoint="CSharp_IPair_second_get")] public static extern int IPair_second_get(HandleRef jarg1);
+  [DllImport("gmsys", EntryPoint="CSharp_new_IPair")] public static extern IntPtr new_IPair();
   [DllImport("gmsys", EntryPoint="CSharp_delete_IPoint")] public static extern void delete_IPoint(HandleRef jarg1);
   [DllImport("gmsys", EntryPoint="CSharp_IPoint_x_set")] public static extern void IPoint_x_set(HandleRef jarg1, int jarg2);
   [DllImport("gmsys", EntryPoint="CSharp_IPoint_x_get")] public static extern int IPoint_x_get(HandleRef jarg1);

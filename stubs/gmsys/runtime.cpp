@@ -1,4 +1,5 @@
-// Stand-in for the native engine: SWIG's exception callbacks and the engine's own constants.
+// Stand-in for the native engine: SWIG's exception callbacks, the helpers that raise them, the
+// global tick and the engine's own constants.
 #include "gmsys.h"
 #include <cstdlib>
 #include <cstring>
@@ -15,6 +16,25 @@ GMS_EXPORT void SWIGRegisterExceptionCallbacks_gmsys(ExceptionCallback applicati
   application_callback = application;
   argument_null_callback = argument_null;
   argument_out_of_range_callback = argument_out_of_range;
+}
+
+void gms_raise_argument_null(const char *message, const char *param) { argument_null_callback(message, param); }
+void gms_raise_argument_out_of_range(const char *message, const char *param) { argument_out_of_range_callback(message, param); }
+
+bool gms_ref(const void *p) {
+  if (!p) gms_raise_argument_null("null reference", nullptr);
+  return p;
+}
+
+bool gms_fits(int index, int count, size_t n) {
+  const char *bad = index < 1 ? "index" : count < 0 ? "count" : index - 1 + (long long)count > (long long)n ? "index" : nullptr;
+  if (bad) gms_raise_argument_out_of_range(nullptr, bad);
+  return !bad;
+}
+
+GMS_EXPORT unsigned long long CSharp_getNextGlobalTick() {
+  static unsigned long long tick;
+  return ++tick;
 }
 
 char *gms_strdup(const char *s) {
