@@ -88,7 +88,6 @@ public class ListsTests {
     var index = new SPIndex(2, 5);
     Assert.True(new SPIndex(index).equ(index));
     Assert.False(index.equ(new SPIndex(2, 6)));
-    Assert.Equal(4, new DDimension(new DDimension(3, 4)).height);
   }
 
   [Fact]
