@@ -4,11 +4,45 @@
 #pragma once
 #include <algorithm>
 #include <compare>
+#include <map>
 #include <memory>
 #include <string>
 #include <vector>
 
 #define GMS_EXPORT extern "C" __attribute__((visibility("default")))
+
+// Error and message codes, numbered upwards from _ERR_BASE in this order.
+#define GMS_ERROR_CODES(X) \
+  X(_EANY_General) X(_EFIL_NoFile) X(_EFIL_NoPath) X(_EFIL_OpenFail) X(_EMED_OpenFail) X(_EGMS_OpenFail) \
+  X(_EPTS_NotSelected) X(_EPTS_NotUnique) X(_EPTS_Shared) X(_EPTS_TooClose) X(_EPTS_CoordConflict) \
+  X(_ESUR_NotUnique) X(_ESUR_SurfaceCrossed) X(_ESUR_NoTopoSurface) X(_ESUR_TooManyTopo) \
+  X(_ESUR_WillCrossSurface) X(_ESUR_OverlapSurface) X(_ESUR_TooManyPoints) X(_ESUR_EXCEED) \
+  X(_ESUR_NotSelected) X(_EBLK_LargeID) X(_EBLK_EXCEED) X(_EBLK_NotSelected) X(_EBLK_NoMoreBlocks) \
+  X(_ESTA_EXCEED) X(_EMOD_NotConsistent) X(_EMOD_LargeID) X(_EMOD_ALREADYOPEN) X(_ECAL_NoPoint) \
+  X(_ECAL_NoObject) X(_ECAL_InitFail) X(_EMOV_PointNotStarted) X(_EMOV_PointCantOverlay) \
+  X(_EMOV_SurfaceCrossed) X(_EMOV_SurfaceBlockCrossed) X(_EDEL_SurfaceProhibit) X(_EDEL_BlockNotAdjacent) \
+  X(_EDEL_OtherJoined) X(_EDEL_CrossSurface) X(_EDEL_OverlapSurface) X(_ESPB_OtherCrossed) \
+  X(_ESPB_LastCrossed) X(_ESPB_AnchorItself) X(_ESPB_NoBlockSplit) X(_ESPB_ManyBlockSplit) \
+  X(_ESPB_NotSplitStarted) X(_ESPB_DontAnchor) X(_EINV_NoSlotAvailable) X(_EINV_NoSuchParam) \
+  X(_EINV_SVDCMP_Singular) X(_EINV_NoMarqdtMemory) X(_EINV_FaultMatrix) X(_EINV_NotConverge) \
+  X(_EINV_NoInvertMemory) X(_EINV_NoActiveStation) X(_EINV_NoFreeParams) X(_EINV_NoParamContrasted) \
+  X(_EINV_NoGravity) X(_EINV_NoMagnetics) X(_EINV_CantOptimize) X(_EINV_NoActiveParam) \
+  X(_EINV_NoMoreFreeParams) X(_EINV_NoModelSelected) X(_EPLT_OpenFail) X(_EPLT_NotActive) \
+  X(_EPLT_UserAbort) X(_EUNDO_NoAction) X(_EUNDO_NoMovePt) X(_EUNDO_NoAddPt) X(_EUNDO_NoDelPt) \
+  X(_EUNDO_NoSplit) X(_EUNDO_NoDelSurf) X(_EVIR_DiffPlatform) X(_EVIR_NewFormat) X(_EFIL_PrjNotExist) \
+  X(_EFIL_PrjAlreadyExist) X(_EFIL_PrjCantOpen) X(_EFIL_SurfNotExist) X(_EFIL_SurfCantOpen) \
+  X(_EFIL_SurfWriteFail) X(_EFIL_BlkNotExist) X(_EFIL_BlkCantOpen) X(_EFIL_BlkWriteFail) \
+  X(_EFIL_GStaNotExist) X(_EFIL_GStaCantOpen) X(_EFIL_ViewNotExist) X(_EFIL_ViewCantOpen) \
+  X(_EFIL_WellNotExist) X(_EFIL_WellCantOpen) X(_EFIL_ModelAlreadyExist) X(_EFIL_ModelCantOpen) \
+  X(_EFIL_MStaNotExist) X(_EFIL_MStaCantOpen) X(_EFIL_GDONotExist) X(_EFIL_MDONotExist) \
+  X(_EFIL_GStaWriteFail) X(_EFIL_MStaWriteFail) X(_EFIL_ViewWriteFail) X(_EFIL_WellWriteFail) \
+  X(_EFIL_GGradWriteFail) X(_EFIL_MGradWriteFail) X(_EYDIR_NotSelected) X(_EYDIR_MovedTooFar) \
+  X(_ESUR_SelfCrossed) X(_ESUR_NoLineSegment) X(MSG_DEMO_NO_NEW) X(MSG_DEMO_NO_SAVE) \
+  X(MSG_DEMO_NO_CHECKSUM) X(_EFIL_NO_IMAGEFILE) X(_ESUR_NEAR_FULL) X(_EBLK_NEAR_FULL) \
+  X(_ESTA_NEAR_FULL) X(_ESEL_OTHER_METH) X(_ERROR_LastCode)
+
+#define GMS_ENUM_ITEM(name) name,
+enum { _ERR_BASE = 1000, GMS_ERROR_CODES(GMS_ENUM_ITEM) };
 
 // Raises a managed exception into the caller's next SWIGPendingException.Retrieve.
 void gms_raise_argument_null(const char *message, const char *param);
@@ -16,6 +50,14 @@ void gms_raise_argument_out_of_range(const char *message, const char *param);
 
 // A copy of s in malloc'd memory, which the .NET marshaller frees for a returned string.
 char *gms_strdup(const char *s);
+
+// UTF-8 text as UTF-16, and as a BSTR that the proxy frees with Marshal.FreeBSTR.
+std::u16string gms_utf16(const std::string &s);
+char16_t *gms_bstr(const std::string &s);
+
+// A whole file's contents; false if it cannot be read or written.
+bool gms_read_file(const char *path, std::string &text);
+bool gms_write_file(const char *path, const std::string &text);
 
 // True when a reference argument is set; otherwise raises ArgumentNullException, as SWIG does.
 bool gms_ref(const void *p);
@@ -52,15 +94,17 @@ template <class T> struct Cross {
   static Out out(T &x) { return &x; }
   static Out copy(const T &x) { return new T(x); }
 };
-template <class N> struct NumberCross {
-  typedef N In, Out;
-  static bool ok(N) { return true; }
-  static N in(N x) { return x; }
-  static N out(N x) { return x; }
-  static N copy(N x) { return x; }
+// A number crosses as itself; a bool as a 4-byte int.
+template <class N, class W = N> struct NumberCross {
+  typedef W In, Out;
+  static bool ok(W) { return true; }
+  static N in(W x) { return x; }
+  static W out(N x) { return x; }
+  static W copy(N x) { return x; }
 };
 template <> struct Cross<double> : NumberCross<double> {};
 template <> struct Cross<int> : NumberCross<int> {};
+template <> struct Cross<bool> : NumberCross<bool, int> {};
 template <> struct Cross<std::string> {
   typedef const char *In;
   typedef char *Out;
@@ -124,12 +168,34 @@ template <class L, class F> int gms_find(L *l, bool last, F match) {
 #define GMS_NEW(X, name) GMS_EXPORT X *CSharp_##name() { return new X(); }
 #define GMS_COPY(X, name) GMS_EXPORT X *CSharp_##name(const X *o) { return gms_ref(o) ? new X(*o) : nullptr; }
 #define GMS_DELETE(X) GMS_EXPORT void CSharp_delete_##X(X *p) { delete p; }
-#define GMS_FIELD(X, f) \
-  GMS_EXPORT Cross<decltype(X::f)>::Out CSharp_##X##_##f##_get(X *p) { return Cross<decltype(X::f)>::out(p->f); } \
-  GMS_EXPORT void CSharp_##X##_##f##_set(X *p, Cross<decltype(X::f)>::In v) { if (Cross<decltype(X::f)>::ok(v)) p->f = Cross<decltype(X::f)>::in(v); }
+#define GMS_FIELD(X, f) GMS_ACCESSORS(X, f##_get, f##_set, f)
 #define GMS_PART(X, f) \
   GMS_EXPORT decltype(X::f) *CSharp_##X##_##f##_get(X *p) { return &p->f; } \
   GMS_EXPORT void CSharp_##X##_##f##_set(X *p, const decltype(X::f) *v) { if (v) p->f = *v; }
+
+// The getter and setter of X's member f (which may be a member's member), named get and set or
+// getName and setName; the _AT forms take a key (a GMType, say) into the map f. GMS_STATIC gives a
+// value of its own that every X shares, as X_name_get and X_name_set.
+#define GMS_C(T) Cross<std::remove_cvref_t<T>>
+#define GMS_ACCESSORS(X, get, set, f) \
+  GMS_EXPORT GMS_C(decltype(std::declval<X &>().f))::Out CSharp_##X##_##get(X *p) { return GMS_C(decltype(p->f))::out(p->f); } \
+  GMS_EXPORT void CSharp_##X##_##set(X *p, GMS_C(decltype(std::declval<X &>().f))::In v) { if (GMS_C(decltype(p->f))::ok(v)) p->f = GMS_C(decltype(p->f))::in(v); }
+#define GMS_GETSET(X, Name, f) GMS_ACCESSORS(X, get##Name, set##Name, f)
+#define GMS_ACCESSORS_AT(X, get, set, f) \
+  GMS_EXPORT GMS_C(decltype(std::declval<X &>().f[0]))::Out CSharp_##X##_##get(X *p, int k) { return GMS_C(decltype(p->f[k]))::out(p->f[k]); } \
+  GMS_EXPORT void CSharp_##X##_##set(X *p, int k, GMS_C(decltype(std::declval<X &>().f[0]))::In v) { if (GMS_C(decltype(p->f[k]))::ok(v)) p->f[k] = GMS_C(decltype(p->f[k]))::in(v); }
+#define GMS_GETSET_AT(X, Name, f) GMS_ACCESSORS_AT(X, get##Name, set##Name, f)
+#define GMS_STATIC_ACCESSORS(get, set, var) \
+  GMS_EXPORT GMS_C(decltype(var))::Out CSharp_##get() { return GMS_C(decltype(var))::out(var); } \
+  GMS_EXPORT void CSharp_##set(GMS_C(decltype(var))::In v) { if (GMS_C(decltype(var))::ok(v)) var = GMS_C(decltype(var))::in(v); }
+#define GMS_STATIC(X, name, T) \
+  static T X##_##name{}; \
+  GMS_STATIC_ACCESSORS(X##_##name##_get, X##_##name##_set, X##_##name)
+
+// A call whose work is not rebuilt (DESIGN.md point 6): it takes any arguments, changes nothing
+// and answers value, or nothing.
+#define GMS_ANSWER(T, name, value) GMS_EXPORT T CSharp_##name(...) { return value; }
+#define GMS_IGNORE(name) GMS_EXPORT void CSharp_##name(...) {}
 
 // The members of a list L (a GmsList): those that every list has, those of a sequence, a SWIG
 // vector's, its search by value, and a pointer array's.

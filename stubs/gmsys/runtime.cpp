@@ -1,8 +1,11 @@
-// Stand-in for the native engine: SWIG's exception callbacks, the helpers that raise them, the
-// global tick and the engine's own constants.
+// Stand-in for the native engine: SWIG's exception callbacks, the helpers that raise them, text
+// and file helpers, the global tick and the engine's own constants.
 #include "gmsys.h"
 #include <cstdlib>
 #include <cstring>
+#include <fstream>
+#include <iconv.h>
+#include <sstream>
 
 typedef void (*ExceptionCallback)(const char *message);
 typedef void (*ExceptionArgumentCallback)(const char *message, const char *param);
@@ -42,38 +45,41 @@ char *gms_strdup(const char *s) {
   return static_cast<char *>(memcpy(malloc(n), s, n));
 }
 
-// Error and message codes, numbered upwards from _ERR_BASE in this order.
-#define GMS_ERROR_CODES(X) \
-  X(_EANY_General) X(_EFIL_NoFile) X(_EFIL_NoPath) X(_EFIL_OpenFail) X(_EMED_OpenFail) X(_EGMS_OpenFail) \
-  X(_EPTS_NotSelected) X(_EPTS_NotUnique) X(_EPTS_Shared) X(_EPTS_TooClose) X(_EPTS_CoordConflict) \
-  X(_ESUR_NotUnique) X(_ESUR_SurfaceCrossed) X(_ESUR_NoTopoSurface) X(_ESUR_TooManyTopo) \
-  X(_ESUR_WillCrossSurface) X(_ESUR_OverlapSurface) X(_ESUR_TooManyPoints) X(_ESUR_EXCEED) \
-  X(_ESUR_NotSelected) X(_EBLK_LargeID) X(_EBLK_EXCEED) X(_EBLK_NotSelected) X(_EBLK_NoMoreBlocks) \
-  X(_ESTA_EXCEED) X(_EMOD_NotConsistent) X(_EMOD_LargeID) X(_EMOD_ALREADYOPEN) X(_ECAL_NoPoint) \
-  X(_ECAL_NoObject) X(_ECAL_InitFail) X(_EMOV_PointNotStarted) X(_EMOV_PointCantOverlay) \
-  X(_EMOV_SurfaceCrossed) X(_EMOV_SurfaceBlockCrossed) X(_EDEL_SurfaceProhibit) X(_EDEL_BlockNotAdjacent) \
-  X(_EDEL_OtherJoined) X(_EDEL_CrossSurface) X(_EDEL_OverlapSurface) X(_ESPB_OtherCrossed) \
-  X(_ESPB_LastCrossed) X(_ESPB_AnchorItself) X(_ESPB_NoBlockSplit) X(_ESPB_ManyBlockSplit) \
-  X(_ESPB_NotSplitStarted) X(_ESPB_DontAnchor) X(_EINV_NoSlotAvailable) X(_EINV_NoSuchParam) \
-  X(_EINV_SVDCMP_Singular) X(_EINV_NoMarqdtMemory) X(_EINV_FaultMatrix) X(_EINV_NotConverge) \
-  X(_EINV_NoInvertMemory) X(_EINV_NoActiveStation) X(_EINV_NoFreeParams) X(_EINV_NoParamContrasted) \
-  X(_EINV_NoGravity) X(_EINV_NoMagnetics) X(_EINV_CantOptimize) X(_EINV_NoActiveParam) \
-  X(_EINV_NoMoreFreeParams) X(_EINV_NoModelSelected) X(_EPLT_OpenFail) X(_EPLT_NotActive) \
-  X(_EPLT_UserAbort) X(_EUNDO_NoAction) X(_EUNDO_NoMovePt) X(_EUNDO_NoAddPt) X(_EUNDO_NoDelPt) \
-  X(_EUNDO_NoSplit) X(_EUNDO_NoDelSurf) X(_EVIR_DiffPlatform) X(_EVIR_NewFormat) X(_EFIL_PrjNotExist) \
-  X(_EFIL_PrjAlreadyExist) X(_EFIL_PrjCantOpen) X(_EFIL_SurfNotExist) X(_EFIL_SurfCantOpen) \
-  X(_EFIL_SurfWriteFail) X(_EFIL_BlkNotExist) X(_EFIL_BlkCantOpen) X(_EFIL_BlkWriteFail) \
-  X(_EFIL_GStaNotExist) X(_EFIL_GStaCantOpen) X(_EFIL_ViewNotExist) X(_EFIL_ViewCantOpen) \
-  X(_EFIL_WellNotExist) X(_EFIL_WellCantOpen) X(_EFIL_ModelAlreadyExist) X(_EFIL_ModelCantOpen) \
-  X(_EFIL_MStaNotExist) X(_EFIL_MStaCantOpen) X(_EFIL_GDONotExist) X(_EFIL_MDONotExist) \
-  X(_EFIL_GStaWriteFail) X(_EFIL_MStaWriteFail) X(_EFIL_ViewWriteFail) X(_EFIL_WellWriteFail) \
-  X(_EFIL_GGradWriteFail) X(_EFIL_MGradWriteFail) X(_EYDIR_NotSelected) X(_EYDIR_MovedTooFar) \
-  X(_ESUR_SelfCrossed) X(_ESUR_NoLineSegment) X(MSG_DEMO_NO_NEW) X(MSG_DEMO_NO_SAVE) \
-  X(MSG_DEMO_NO_CHECKSUM) X(_EFIL_NO_IMAGEFILE) X(_ESUR_NEAR_FULL) X(_EBLK_NEAR_FULL) \
-  X(_ESTA_NEAR_FULL) X(_ESEL_OTHER_METH) X(_ERROR_LastCode)
+std::u16string gms_utf16(const std::string &s) {
+  std::u16string u(s.size(), 0);  // never more UTF-16 units than UTF-8 bytes
+  char *in = const_cast<char *>(s.data()), *out = reinterpret_cast<char *>(u.data());
+  size_t in_left = s.size(), out_left = u.size() * 2;
+  iconv_t cd = iconv_open("UTF-16LE", "UTF-8");
+  iconv(cd, &in, &in_left, &out, &out_left);
+  iconv_close(cd);
+  u.resize(u.size() - out_left / 2);
+  return u;
+}
 
-#define GMS_ENUM_ITEM(name) name,
-enum { _ERR_BASE = 1000, GMS_ERROR_CODES(GMS_ENUM_ITEM) };
+// A BSTR as .NET frees it on Linux: a malloc'd block with a pointer-sized header whose last four
+// bytes hold the byte length, then the text and a 0.
+char16_t *gms_bstr(const std::string &s) {
+  std::u16string u = gms_utf16(s);
+  uint32_t bytes = u.size() * 2;
+  char *block = static_cast<char *>(malloc(sizeof(void *) + bytes + 2));
+  memcpy(block + sizeof(void *) - 4, &bytes, 4);
+  memcpy(block + sizeof(void *), u.c_str(), bytes + 2);
+  return reinterpret_cast<char16_t *>(block + sizeof(void *));
+}
+
+bool gms_read_file(const char *path, std::string &text) {
+  std::ifstream f(path ? path : "", std::ios::binary);
+  std::ostringstream s;
+  s << f.rdbuf();
+  if (f) text = s.str();
+  return bool(f);
+}
+
+bool gms_write_file(const char *path, const std::string &text) {
+  std::ofstream f(path ? path : "", std::ios::binary);
+  return bool(f << text);
+}
+
 
 #define GMS_CONSTANT(name, value) GMS_EXPORT int CSharp_##name##_get() { return value; }
 #define GMS_ERROR_CONSTANT(name) GMS_CONSTANT(name, name)
