@@ -5,7 +5,7 @@ using Ixritra.GMSys.SWIG;
 using Xunit;
 
 public class ListsTests {
-  static DRect Rect(double x1, double z1, double x2, double z2) {
+  internal static DRect Rect(double x1, double z1, double x2, double z2) {
     return new DRect { x1 = x1, z1 = z1, x2 = x2, z2 = z2 };
   }
 
