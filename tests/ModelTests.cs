@@ -91,7 +91,7 @@ public class ModelTests {
   }
 
   [Fact]
-  public void AutoSaveCachesOnlyALockedModelAndIsRefused() {
+  public void AutoSaveCachesOnlyALockedModelAndTheCurrentRenderersAreKept() {
     using var model = IGMSysModel.ipCreate(IntPtr.Zero);
     using var autosave = new GMAutoSaveMgr(IntPtr.Zero);
     Assert.Equal(gmsys._EANY_General, autosave.CacheModelOnNow());
@@ -99,6 +99,12 @@ public class ModelTests {
     Assert.Equal(gmsys.MSG_DEMO_NO_SAVE, autosave.CacheModelOnNow());
     Assert.Equal(0, autosave.UnlockCache());
     Assert.Equal(gmsys._EANY_General, autosave.UnlockCache());
+
+    using var renderers = new GMRenderCanvasCollection();
+    using var depth = new GMRenderDepthCanvas();
+    renderers.setDepthRenderCanvas(depth);
+    gmsys.setCurrentIModelAndCanvas(model, renderers);
+    Assert.NotNull(gmsys.getCurrentRenderers().getmodelrender((ModelMethod)0));
   }
 
   [Fact]

@@ -1,19 +1,7 @@
 // Stand-in for the native engine: colours, brushes and the 2D transform that colour.cpp and
-// canvas.cpp share, with the macros that both use.
+// canvas.cpp share.
 #pragma once
 #include "gmsys.h"
-
-// A byte crosses as itself; so does a pointer, which hands out an object that its holder does
-// not own (a canvas's model, a collection's canvases).
-template <> struct Cross<unsigned char> : NumberCross<unsigned char> {};
-template <class T> struct Cross<T *> : NumberCross<T *> {};
-
-// A getter X_name that answers expr of the object p.
-#define GMS_GET(T, X, name, expr) GMS_EXPORT T CSharp_##X##_##name(X *p) { return expr; }
-// X_SWIGUpcast: a derived object is its base at the same address.
-#define GMS_UPCAST(X, Base) GMS_EXPORT Base *CSharp_##X##_SWIGUpcast(X *p) { return p; }
-// An entry point that does what target does, for a derived class or a second name of one value.
-#define GMS_ALIAS(name, target) GMS_EXPORT decltype(CSharp_##target) CSharp_##name __attribute__((alias("CSharp_" #target)));
 
 // a / b; 0 where b is 0 (an empty rectangle).
 inline double gms_ratio(double a, double b) { return b ? a / b : 0; }

@@ -105,6 +105,10 @@ template <class N, class W = N> struct NumberCross {
 template <> struct Cross<double> : NumberCross<double> {};
 template <> struct Cross<int> : NumberCross<int> {};
 template <> struct Cross<bool> : NumberCross<bool, int> {};
+// A byte crosses as itself; so does a pointer, which hands out an object that its holder does
+// not own (a canvas's model, a collection's canvases).
+template <> struct Cross<unsigned char> : NumberCross<unsigned char> {};
+template <class T> struct Cross<T *> : NumberCross<T *> {};
 template <> struct Cross<std::string> {
   typedef const char *In;
   typedef char *Out;
@@ -191,6 +195,13 @@ template <class L, class F> int gms_find(L *l, bool last, F match) {
 #define GMS_STATIC(X, name, T) \
   static T X##_##name{}; \
   GMS_STATIC_ACCESSORS(X##_##name##_get, X##_##name##_set, X##_##name)
+
+// A getter X_name that answers expr of the object p.
+#define GMS_GET(T, X, name, expr) GMS_EXPORT T CSharp_##X##_##name(X *p) { return expr; }
+// X_SWIGUpcast: a derived object is its base at the same address.
+#define GMS_UPCAST(X, Base) GMS_EXPORT Base *CSharp_##X##_SWIGUpcast(X *p) { return p; }
+// An entry point that does what target does, for a derived class or a second name of one value.
+#define GMS_ALIAS(name, target) GMS_EXPORT decltype(CSharp_##target) CSharp_##name __attribute__((alias("CSharp_" #target)));
 
 // A call whose work is not rebuilt (DESIGN.md point 6): it takes any arguments, changes nothing
 // and answers value, or nothing.

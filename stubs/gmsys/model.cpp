@@ -54,7 +54,6 @@ double ECSInfo::unit_scale() const {
   return f > 0 ? f : 1;
 }
 
-#define GMS_GET(T, X, name, expr) GMS_EXPORT T CSharp_##X##_##name(X *p) { return expr; }
 #define GMS_BSTR(X, name, expr) GMS_GET(char16_t *, X, name, gms_bstr(expr))
 
 // ECSInfo
