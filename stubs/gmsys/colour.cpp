@@ -345,11 +345,10 @@ GMS_ANSWER(int, GMExclusivePopupSelBox_extendToNextSurf, _EANY_General)
 GMS_ANSWER(int, GMExclusivePopupSelBox_applyAndStretchImage, _EANY_General)
 
 struct GMInvertPopupSelBox {
-  void *geo;
   bool shown = false;
   int item = 0;
 };
-GMS_EXPORT GMInvertPopupSelBox *CSharp_new_GMInvertPopupSelBox(void *geo) { return new GMInvertPopupSelBox{geo}; }
+GMS_EXPORT GMInvertPopupSelBox *CSharp_new_GMInvertPopupSelBox(void *) { return new GMInvertPopupSelBox(); }
 GMS_DELETE(GMInvertPopupSelBox)
 GMS_EXPORT void CSharp_GMInvertPopupSelBox_ShowOrHide(GMInvertPopupSelBox *p, int show) { p->shown = show; }
 GMS_GET(int, GMInvertPopupSelBox, isInProgress, p->shown)
