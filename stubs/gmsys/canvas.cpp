@@ -384,4 +384,8 @@ GMS_IGNORE(GMRenderCanvasCollection_resetChosenHilites)
 GMS_ANSWER(int, GMRenderCanvasCollection_trackFullCrossHairCursor, false)
 GMS_ANSWER(int, GMRenderCanvasCollection_hideFullCrossHairCursor, false)
 GMS_ANSWER(int, GMRenderCanvasCollection_applyDisplayMetrics, _EANY_General)
-GMS_ANSWER(void *, GMRenderCanvasCollection_ipCreateFromCurrentView, nullptr)
+// A copy of the current view of the model that the depth canvas shows.
+GMS_EXPORT IGMView *CSharp_GMRenderCanvasCollection_ipCreateFromCurrentView(GMRenderCanvasCollection *p) {
+  IGMRenderCanvas *c = p->depthRenderCanvas;
+  return c && c->model ? new IGMView(c->model->view) : nullptr;
+}

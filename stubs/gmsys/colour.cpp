@@ -276,11 +276,6 @@ GMS_EXPORT GMMainWinArea *CSharp_getMainWinArea() {
   return &main_area;
 }
 
-struct GMModelWinArea {
-  IRect winboxarea{};
-  bool isMaximized = false;
-  double planVertPercent = 0, gravVertPercent = 0, magnVertPercent = 0, depthVertPercent = 0, timeVertPercent = 0;
-};
 // The panels, the time panel last.
 constexpr double GMModelWinArea::*panels[] = {&GMModelWinArea::planVertPercent, &GMModelWinArea::gravVertPercent,
     &GMModelWinArea::magnVertPercent, &GMModelWinArea::depthVertPercent, &GMModelWinArea::timeVertPercent};

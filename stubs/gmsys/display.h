@@ -22,6 +22,13 @@ struct NGBrushEffectDesc : NGBrushDesc {
   NGColor backcolor;
 };
 
+// A model window's area, with the share of its height that each panel takes, in percent.
+struct GMModelWinArea {
+  IRect winboxarea{};
+  bool isMaximized = false;
+  double planVertPercent = 0, gravVertPercent = 0, magnVertPercent = 0, depthVertPercent = 0, timeVertPercent = 0;
+};
+
 // Maps between a window's pixel rectangle (ICS) and the user rectangle (UCS) that it shows, corner
 // to corner along each axis; DCS is the whole data rectangle. The Dim members are the rectangles'
 // sizes as ICSDim, UCSDim and DCSDim last gave them.

@@ -47,6 +47,7 @@ enum { _ERR_BASE = 1000, GMS_ERROR_CODES(GMS_ENUM_ITEM) };
 // Raises a managed exception into the caller's next SWIGPendingException.Retrieve.
 void gms_raise_argument_null(const char *message, const char *param);
 void gms_raise_argument_out_of_range(const char *message, const char *param);
+void gms_raise_application(const char *message);
 
 // A copy of s in malloc'd memory, which the .NET marshaller frees for a returned string.
 char *gms_strdup(const char *s);
@@ -135,6 +136,7 @@ template <class T> struct GmsList {
   unsigned long long tick = CSharp_getNextGlobalTick();
   GmsList() {}
   GmsList(const GmsList &o) : v(o.v) {}
+  GmsList &operator=(const GmsList &o) { return v = o.v, changed(), *this; }
   template <class A, class B> GmsList(A a, B b) : v(a, b) {}
   void changed() { tick = CSharp_getNextGlobalTick(); }
 };
@@ -198,6 +200,8 @@ template <class L, class F> int gms_find(L *l, bool last, F match) {
 
 // A getter X_name that answers expr of the object p.
 #define GMS_GET(T, X, name, expr) GMS_EXPORT T CSharp_##X##_##name(X *p) { return expr; }
+// A getter X_name that answers the text expr as a BSTR.
+#define GMS_BSTR(X, name, expr) GMS_GET(char16_t *, X, name, gms_bstr(expr))
 // X_SWIGUpcast: a derived object is its base at the same address.
 #define GMS_UPCAST(X, Base) GMS_EXPORT Base *CSharp_##X##_SWIGUpcast(X *p) { return p; }
 // An entry point that does what target does, for a derived class or a second name of one value.

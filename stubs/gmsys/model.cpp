@@ -54,8 +54,6 @@ double ECSInfo::unit_scale() const {
   return f > 0 ? f : 1;
 }
 
-#define GMS_BSTR(X, name, expr) GMS_GET(char16_t *, X, name, gms_bstr(expr))
-
 // ECSInfo
 GMS_EXPORT ECSInfo *CSharp_new_ECSInfo(void *) { return new ECSInfo(); }
 GMS_DELETE(ECSInfo)
@@ -281,7 +279,9 @@ GMS_GETSET(IGMSysModel, FieldDeclination, field_declination)
 GMS_EXPORT void CSharp_IGMSysModel_setEarthMagnField(IGMSysModel *p, double mag, double inc, double dec) {
   p->field_magnitude = mag, p->field_inclination = inc, p->field_declination = dec;
 }
-GMS_GETSET_AT(IGMSysModel, GradAxisOrientation, grad_axis_orientation)
+// The gradient axis orientation is the stations' own.
+GMS_EXPORT double CSharp_IGMSysModel_getGradAxisOrientation(IGMSysModel *p, unsigned t) { return t < 2 ? p->stations[t].orient : 0; }
+GMS_EXPORT void CSharp_IGMSysModel_setGradAxisOrientation(IGMSysModel *p, unsigned t, double v) { if (t < 2) p->stations[t].orient = v; }
 GMS_GETSET(IGMSysModel, XUnit, x_unit)
 GMS_GETSET(IGMSysModel, YUnit, y_unit)
 GMS_GETSET(IGMSysModel, ZUnit, z_unit)

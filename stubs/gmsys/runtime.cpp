@@ -23,6 +23,7 @@ GMS_EXPORT void SWIGRegisterExceptionCallbacks_gmsys(ExceptionCallback applicati
 
 void gms_raise_argument_null(const char *message, const char *param) { argument_null_callback(message, param); }
 void gms_raise_argument_out_of_range(const char *message, const char *param) { argument_out_of_range_callback(message, param); }
+void gms_raise_application(const char *message) { application_callback(message); }
 
 bool gms_ref(const void *p) {
   if (!p) gms_raise_argument_null("null reference", nullptr);
