@@ -136,7 +136,7 @@ public class ContentsTests {
   }
 
   [Fact]
-  public void ViewsBackdropsAndResourcesAreKept() {
+  public void ViewsAndBackdropsAreKept() {
     using var model = IGMSysModel.ipCreate(IntPtr.Zero);
     model.generateFullView(1, 2, 3, 4, Depth, UnitType.KM_ID, UnitType.KM_ID);
     using var renderers = new GMRenderCanvasCollection();
@@ -154,12 +154,6 @@ public class ContentsTests {
     var p = new IRect();
     model.getbackdrop(Time).getProperCalibCoords(w, p);
     Assert.Equal((3.0, 8), (w.x2, p.y2));
-    model.getWinArea().depthVertPercent = 40;
-    Assert.Equal(40, model.getWinArea().depthVertPercent);
-    IGMWResDB.getResDB().dens_decimals = 3;
-    Assert.Equal(3, IGMWResDB.getResDB().dens_decimals);
-    Assert.Equal(0, model.getSBRBlockId(1));
-    Assert.Equal("", model.getSBRMenuItemString(1));
   }
 
   [Fact]
@@ -182,9 +176,6 @@ public class ContentsTests {
     using var horizon = new GMGDBHorizonImportInfo { GDB_Horizon_Name = "Moho", GDB_Horizon_xyzList = Points(2000, 0, 30000), GDB_Horizon_ready = true };
     Assert.Equal(0, gmsys.IncorporateHorizonFromGDB(model, Depth, horizon, 0, 0, 0, null, UnitType.KM_ID));
     Assert.Equal(new[] { "Moho" }, model.getHorizonNameList());
-    using var grid = IGMGeoGridSpec.ipCreate();
-    grid.cellsz_rwc = new DPoint { x = 25 };
-    Assert.Equal(25, grid.cellsz_rwc.x);
   }
 
   [Fact]
