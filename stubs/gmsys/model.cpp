@@ -74,6 +74,14 @@ GMS_ANSWER(int, ECSInfo_copyIPJTo, false)
 GMS_ANSWER(int, ECSInfo_copyIIPJTo, false)
 GMS_ANSWER(int, ECSInfo_setProjectionFromIIPJ, false)
 GMS_ANSWER(int, ECSInfo_setProjectionFromHIPJ, false)
+// The projection and GeoString calls of gmsys: projections are not rebuilt.
+GMS_IGNORE(ChangeIPJAsGeographic)
+GMS_ANSWER(int, ObtainHotineCoordSysFromRefCoordSys, _EANY_General)
+GMS_ANSWER(short, SetCustomGeoStringFeatureProperties, _EANY_General)
+GMS_ANSWER(double, calculateAzimuthFromTopoSurface, 0)
+GMS_ANSWER(int, clipVolumeOnModelProfileLine, false)
+GMS_ANSWER(int, generate_evenly_spaced_rwc_xy_points, _EANY_General)
+GMS_ANSWER(int, saveRWCPointsAsXYZ, _EANY_General)
 GMS_BSTR(ECSInfo, getHotineGeoXMLProjection, p->text[HOTINE])
 GMS_EXPORT int CSharp_ECSInfo_setHotineGeoXMLProjection(ECSInfo *p, const char *xml) { return p->text[HOTINE] = str(xml), true; }
 GMS_EXPORT int CSharp_ECSInfo_loadHotineGeoXMLProjectionFile(ECSInfo *p, const char *file) { return gms_read_file(file, p->text[HOTINE]); }
@@ -269,6 +277,8 @@ GMS_EXPORT D3Point *CSharp_IGMSysModel_convertRWCToModel(IGMSysModel *p, const D
 GMS_EXPORT int CSharp_IGMSysModel_convertRWCToModelProfilePoints(IGMSysModel *p, void *ipj, const D3PointList *in, D3PointList *out) {
   return CSharp_ECSInfo_convertRWCToModelProfilePoints(&p->ecs, ipj, in, out);
 }
+// The relative strike that, added to the profile's trend trnd, gives an absolute strike from 0 to 360.
+GMS_EXPORT double CSharp_computeNormalizedRelStrikeAngle(double rel, double trnd) { return fmod(fmod(trnd + rel, 360) + 360, 360) - trnd; }
 GMS_GETSET(IGMSysModel, RelStrikeAngle, rel_strike)
 GMS_GET(double, IGMSysModel, getAbsStrikeAngle, fmod(fmod(p->ecs.azimuth + p->rel_strike, 360) + 360, 360))
 GMS_GETSET(IGMSysModel, BackgroundDensity, background_density)
