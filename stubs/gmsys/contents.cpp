@@ -1,7 +1,7 @@
 // Stand-in for the native engine: a model's contents (blocks, surfaces, stations and their
 // profiles, horizons, wells, views, backdrops, SBR) and the import and grid descriptions. The
 // model keeps what it is handed; the forward calculation, snapping horizons into blocks, block
-// geometry, plan views, slices, grids and the XYZ/PLY exports are not rebuilt (DESIGN.md point 6).
+// geometry, plan views, slices, grids and the XYZ/PLY exports are not rebuilt (see README.md).
 #include "model.h"
 #include <cmath>
 #include <sstream>

@@ -207,7 +207,7 @@ template <class L, class F> int gms_find(L *l, bool last, F match) {
 // An entry point that does what target does, for a derived class or a second name of one value.
 #define GMS_ALIAS(name, target) GMS_EXPORT decltype(CSharp_##target) CSharp_##name __attribute__((alias("CSharp_" #target)));
 
-// A call whose work is not rebuilt (DESIGN.md point 6): it takes any arguments, changes nothing
+// A call whose work is not rebuilt (see README.md): it takes any arguments, changes nothing
 // and answers value, or nothing.
 #define GMS_ANSWER(T, name, value) GMS_EXPORT T CSharp_##name(...) { return value; }
 #define GMS_IGNORE(name) GMS_EXPORT void CSharp_##name(...) {}

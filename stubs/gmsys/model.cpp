@@ -1,6 +1,6 @@
 // Stand-in for the native engine: a model's settings, its coordinate system (ECSInfo) and display
-// options, the licence answers, model files and auto-save. No licence is granted (DESIGN.md point
-// 7); the engine's model file format is not rebuilt.
+// options, the licence answers, model files and auto-save. No licence is granted (see
+// README.md); the engine's model file format is not rebuilt.
 #include "model.h"
 #include <cmath>
 #include <sstream>
@@ -316,7 +316,7 @@ GMS_EXPORT int CSharp_IGMSysModel_changeUnitGroup(IGMSysModel *p, int g) {
   return true;
 }
 
-// The licence: no capacity, no saving and no new model (DESIGN.md point 7).
+// The licence: no capacity, no saving and no new model (see README.md).
 GMS_ANSWER(int, IGMSysModel_getLicenseBlockCapacity, 0)
 GMS_ANSWER(int, IGMSysModel_getLicenseSurfaceCapacity, 0)
 GMS_ANSWER(int, IGMSysModel_getLicenseStationCapacity, 0)

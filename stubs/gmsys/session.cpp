@@ -1,5 +1,5 @@
 // Stand-in for the native engine: the application session, its status items, messages and error
-// texts, and the dialogs, which open no window and answer as if cancelled (DESIGN.md point 6).
+// texts, and the dialogs, which open no window and answer as if cancelled (see README.md).
 #include "gmsys.h"
 #include <cstdarg>
 #include <cstdio>

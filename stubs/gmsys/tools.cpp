@@ -1,7 +1,7 @@
 // Stand-in for the native engine: the editing tools (IWAction and the WAction* classes). A tool
 // keeps its locations and its started and accepted state through start, next, accept, abort and
 // revert; the edit that it would make (splitting a block, moving points or labels, deleting a
-// surface, inverting, zooming) is engine work and not rebuilt (DESIGN.md point 6).
+// surface, inverting, zooming) is engine work and not rebuilt (see README.md).
 #include "model.h"
 
 struct GMRenderCanvasCollection;
