@@ -44,6 +44,7 @@ public class NGTrans2D : IDisposable {
   }
 
   public NGTrans2D(NGTrans2D from) : this(gmsysPINVOKE.new_NGTrans2D__SWIG_1(NGTrans2D.getCPtr(from)), true) {
+    if (gmsysPINVOKE.SWIGPendingException.Pending) throw gmsysPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
