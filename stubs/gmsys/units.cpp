@@ -1,5 +1,5 @@
 // Stand-in for the native engine: the unit table over the UnitType ids of
-// src/Ixritra/GMSys.SWIG.cs, with names, abbreviations, conversion factors and group lookups.
+// src/GMSys.SWIG.cs, with names, abbreviations, conversion factors and group lookups.
 #include "gmsys.h"
 #include <strings.h>
 
