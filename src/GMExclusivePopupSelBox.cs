@@ -116,8 +116,8 @@ public class GMExclusivePopupSelBox : IDisposable {
   /// Enum arguments cross to native code as plain ints, so their values must match the native enum
   /// ordering.
   /// </summary>
-  public void ShowOrHide(ExclSelBoxType type, ModelMethod meth, BackdropRegType pt, bool show) {
-    gmsysPINVOKE.GMExclusivePopupSelBox_ShowOrHide__SWIG_0(swigCPtr, (int)type, (int)meth, (int)pt, show);
+  public void ShowOrHide(ExclSelBoxType type, ModelMethod meth, BackdropRegType pttype, bool show) {
+    gmsysPINVOKE.GMExclusivePopupSelBox_ShowOrHide__SWIG_0(swigCPtr, (int)type, (int)meth, (int)pttype, show);
   }
 
   public void ShowOrHide(bool show) {

@@ -113,8 +113,8 @@ public class GMModelOptions : IDisposable {
   /// Same int cast as the getter; a value outside the native range goes straight through without
   /// checking here.
   /// </summary>
-  public virtual void setModelGridShown(ModelMethod arg0, bool shown) {
-    gmsysPINVOKE.GMModelOptions_setModelGridShown(swigCPtr, (int)arg0, shown);
+  public virtual void setModelGridShown(ModelMethod meth, bool shown) {
+    gmsysPINVOKE.GMModelOptions_setModelGridShown(swigCPtr, (int)meth, shown);
   }
 
   public virtual bool getAnomGridShown(GMType rdg) {
@@ -229,17 +229,13 @@ public class GMModelOptions : IDisposable {
     gmsysPINVOKE.GMModelOptions_setBlkInfoShown(swigCPtr, (int)t, shown);
   }
 
-  /// <summary>
-  /// The parameter is named shown, but the value is stored as the auto-calculation switch for that
-  /// reading type.
-  /// </summary>
   public virtual bool getAutoCalcOn(GMType t) {
     bool ret = gmsysPINVOKE.GMModelOptions_getAutoCalcOn(swigCPtr, (int)t);
     return ret;
   }
 
-  public virtual void setAutoCalcOn(GMType t, bool shown) {
-    gmsysPINVOKE.GMModelOptions_setAutoCalcOn(swigCPtr, (int)t, shown);
+  public virtual void setAutoCalcOn(GMType t, bool on) {
+    gmsysPINVOKE.GMModelOptions_setAutoCalcOn(swigCPtr, (int)t, on);
   }
 
   public virtual bool getTotalCalcOn(GMType t) {
@@ -247,8 +243,8 @@ public class GMModelOptions : IDisposable {
     return ret;
   }
 
-  public virtual void setTotalCalcOn(GMType t, bool shown) {
-    gmsysPINVOKE.GMModelOptions_setTotalCalcOn(swigCPtr, (int)t, shown);
+  public virtual void setTotalCalcOn(GMType t, bool on) {
+    gmsysPINVOKE.GMModelOptions_setTotalCalcOn(swigCPtr, (int)t, on);
   }
 
   public virtual bool getFullHairCursorShown() {

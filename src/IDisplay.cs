@@ -54,15 +54,15 @@ public class IDisplay : IDisposable {
     return ret;
   }
 
-  public virtual void setHDC(IntPtr hwnd, bool get_dev_caps) {
-    gmsysPINVOKE.IDisplay_setHDC__SWIG_0(swigCPtr, hwnd, get_dev_caps);
+  public virtual void setHDC(IntPtr hdc, bool get_dev_caps) {
+    gmsysPINVOKE.IDisplay_setHDC__SWIG_0(swigCPtr, hdc, get_dev_caps);
   }
 
   /// <summary>
   /// This overload calls a separate native entry without get_dev_caps.
   /// </summary>
-  public virtual void setHDC(IntPtr hwnd) {
-    gmsysPINVOKE.IDisplay_setHDC__SWIG_1(swigCPtr, hwnd);
+  public virtual void setHDC(IntPtr hdc) {
+    gmsysPINVOKE.IDisplay_setHDC__SWIG_1(swigCPtr, hdc);
   }
 
   public virtual IntPtr getHWND() {

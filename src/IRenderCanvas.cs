@@ -82,8 +82,8 @@ public class IRenderCanvas : IDisposable {
     return ret;
   }
 
-  public virtual void setHWND(IntPtr hwd) {
-    gmsysPINVOKE.IRenderCanvas_setHWND(swigCPtr, hwd);
+  public virtual void setHWND(IntPtr hwnd) {
+    gmsysPINVOKE.IRenderCanvas_setHWND(swigCPtr, hwnd);
   }
 
   public virtual double AspectRatio() {
@@ -166,16 +166,10 @@ public class IRenderCanvas : IDisposable {
     gmsysPINVOKE.IRenderCanvas_drawCanvasCore(swigCPtr);
   }
 
-  /// <summary>
-  /// Non-virtual entry point; overriding syncCanvasCore is the way to change the work it wraps.
-  /// </summary>
   public void syncCanvas() {
     gmsysPINVOKE.IRenderCanvas_syncCanvas(swigCPtr);
   }
 
-  /// <summary>
-  /// Non-virtual like syncCanvas; drawCanvasCore carries the overridable drawing step.
-  /// </summary>
   public void drawCanvas() {
     gmsysPINVOKE.IRenderCanvas_drawCanvas(swigCPtr);
   }
