@@ -108,7 +108,7 @@ namespace Ixritra.GMSys.SWIG {
         // before reaching the uint cast.
         if (value < this.Count)
           throw new ArgumentOutOfRangeException("Capacity");
-        this.reserve((uint)(value));
+        reserve((uint)value);
       }
     }
 

@@ -36,8 +36,8 @@ public enum UnitType {
   /// These share their values with GAMMA_ID (8) and NANOTESLA_ID (15), so CGS magnetics is gamma
   /// and SI magnetics is nanotesla.
   /// </summary>
-  MAG_CGS_ID = 8,
-  MAG_SI_ID = 15,
+  MAG_CGS_ID = GAMMA_ID,
+  MAG_SI_ID = NANOTESLA_ID,
   REMNANT_CGS_ID = 20,
   REMNANT_SI_ID = 21,
   REMNANT_MICRO_CGS_ID = 26,
@@ -75,7 +75,7 @@ public enum UnitType {
 /// </summary>
 public enum ProfileID {
     PROFILE_REGULAR = 0,
-    PROFILE_START = 0,
+    PROFILE_START = PROFILE_REGULAR,
     /// <summary>
     /// Finish values overlap gradient codes: 6 equals GRAD_GXY, and 2 equals GRAD_GZY and GRAD_BTX.
     /// </summary>

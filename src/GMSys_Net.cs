@@ -537,9 +537,8 @@ public int Capacity {
     return (int)capacity(); 
   } 
   set {
-    // Any negative value fails here because size is never negative; widening to long keeps the
-    // comparison out of uint arithmetic.
-    if (value < (long)size()) 
+    // Any negative value fails here because size is never negative.
+    if (value < size()) 
       throw new ArgumentOutOfRangeException("Capacity"); 
     // After the check the value is non-negative, so the cast to uint keeps it unchanged.
     this.reserve((uint)value);
@@ -584,7 +583,7 @@ public int UpperBound {
 }
 
 // Base index is the index for the first/lower bound of the collection.
-// User code indexing is zero-based and are normalized to C++ indexing through these methods.
+// User code indexing is one-based, as C++ indexing here is, and passes through unchanged.
 private int boundbase(int id) {
   // Adds 1, so boundbase(0) is 1 and boundbase(3) is 4. The enumerator, CopyFrom and CopyTo pass
   // these bound-based values straight to the native item calls, so changing this offset shifts
@@ -593,7 +592,7 @@ private int boundbase(int id) {
 }
 
 // Base index is the index for the first/lower bound of the collection.
-// User code indexing is zero-based and are normalized to C++ indexing through these methods.
+// User code indexing is one-based, as C++ indexing here is, and passes through unchanged.
 private int zerobase(int id) {
   // Inverse of boundbase. MoveNext uses it to turn its bound-based position back into the number
   // of items already visited.

@@ -208,7 +208,7 @@ private int boundbase(int id) {
 
 
     public void Dispose() {
-      currentIndex = (int)collectionRef.LowerBound -1;
+      currentIndex = collectionRef.LowerBound -1;
       currentObject = null;
     }
   }
