@@ -7,8 +7,8 @@ public class GMRenderDepthCanvas : GMRenderModelBaseCanvas {
   private HandleRef swigCPtr;
 
   /// <summary>
-  /// The depth canvas pointer is upcast for the model-base wrapper, so three handles exist for one
-  /// native object across the hierarchy.
+  /// The depth canvas pointer is upcast for the model-base wrapper, so each class in the hierarchy
+  /// holds its own handle to the one native object.
   /// </summary>
   public GMRenderDepthCanvas(IntPtr cPtr, bool cMemoryOwn) : base(gmsysPINVOKE.GMRenderDepthCanvas_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);

@@ -67,7 +67,7 @@ namespace Ixritra.GMSys.SWIG
 
 
         /// <summary>
-        /// Gets or sets the element at the specified zero-based index.
+        /// Gets or sets the element at the specified one-based index.
         /// </summary>
 
         public IGMNamedHorizon this[int index]
@@ -82,7 +82,7 @@ namespace Ixritra.GMSys.SWIG
         }
 
         /// <summary>
-        /// Returns the component at the specified zero-base index.
+        /// Returns the component at the specified one-based index.
         /// </summary>
 
         public IGMNamedHorizon getAt(int index)
@@ -91,7 +91,7 @@ namespace Ixritra.GMSys.SWIG
         }
 
         /// <summary>
-        /// Returns the component at the specified zero-base index.
+        /// Returns the component at the specified one-based index.
         /// </summary>
 
         public IGMNamedHorizon at(int index)

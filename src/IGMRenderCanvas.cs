@@ -137,8 +137,8 @@ public class IGMRenderCanvas : IRenderDrawPane {
   }
 
   /// <summary>
-  /// Unlike the overload that fills a point, this returns a new owned point that the caller should
-  /// dispose.
+  /// Unlike convertPaneLocToRWCAndStatusLocZ, which fills a point, this returns a new owned point that
+  /// the caller should dispose.
   /// </summary>
   public D3Point convertPaneLocToRWC(DPoint pos) {
     D3Point ret = new D3Point(gmsysPINVOKE.IGMRenderCanvas_convertPaneLocToRWC(swigCPtr, DPoint.getCPtr(pos)), true);

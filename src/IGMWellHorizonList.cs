@@ -211,8 +211,8 @@ public class IGMWellHorizonList : IDisposable, System.Collections.Generic.IEnume
 
   public void Add(IGMWellHorizon x) {
     gmsysPINVOKE.IGMWellHorizonList_Add(swigCPtr, IGMWellHorizon.getCPtr(x));
-    // Native errors are queued during the call and rethrown here; Clear, size, Front, Back and the
-    // other calls never check the queue.
+    // Native errors are queued during the call and rethrown here; Clear, size, Front and Back never
+    // check the queue.
     if (gmsysPINVOKE.SWIGPendingException.Pending) throw gmsysPINVOKE.SWIGPendingException.Retrieve();
   }
 
