@@ -37,8 +37,7 @@ public class ListsTests {
     s.SetRange(2, new StringArray(new[] { "x", "y" }));
     Assert.Equal(new[] { "a", "x", "y", "a", "b", "a" }, s);
     Assert.Equal(6, s.LastIndexOf("a"));
-    bool found = s.Contains("c");
-    Assert.False(found);
+    Assert.False(s.Contains("c"));
     s.Reverse();
     Assert.Equal("a", s.Back());
     var copy = new string[7];

@@ -31,7 +31,7 @@ template <class L> void insert(L &l, int at) {
 // each ProfileID in order; an absent (null or empty) list gives zeros, the calculated values are
 // zeros. A list of another length than pos answers _EANY_General and changes nothing.
 int incorporate(IGMSysModel *m, unsigned t, const D3PointList *pos, std::vector<const DoubleList *> obs) {
-  if (!m || t > 1 || !pos) return _EANY_General;
+  if (!m || t > MAGNETICS || !pos) return _EANY_General;
   size_t n = pos->v.size();
   for (const DoubleList *o : obs)
     if (o && !o->v.empty() && o->v.size() != n) return _EANY_General;
@@ -450,7 +450,7 @@ GMS_EXPORT int CSharp_IGMSysModel_incorporateMagnAnomaly(IGMSysModel *p, void *,
 }
 // Levels the stations of a GMType at the station nearest along the profile to pt.
 GMS_EXPORT int CSharp_IGMSysModel_setNX0ShiftAt(IGMSysModel *p, unsigned t, const DPoint *pt) {
-  if (!gms_ref(pt) || t > 1 || p->stations[t].pos.v.empty()) return false;
+  if (!gms_ref(pt) || t > MAGNETICS || p->stations[t].pos.v.empty()) return false;
   const std::vector<D3Point> &pos = p->stations[t].pos.v;
   auto near = std::min_element(pos.begin(), pos.end(), [pt](const D3Point &a, const D3Point &b) { return fabs(a.x - pt->x) < fabs(b.x - pt->x); });
   CSharp_DCShift_SetNX0Shift(&p->stations[t].level, near - pos.begin() + 1);
@@ -471,7 +471,7 @@ GMS_EXPORT int CSharp_CreateEquallySpacedAnomalyStations(IGMSysModel *m, int t, 
 // coordinates are in model space, or real-world coordinates, in the file's units; a z that does
 // not grow downwards is turned over, as the model's z grows downwards.
 GMS_EXPORT int CSharp_LoadAnomalyObsStationsFromFile(IGMSysModel *m, int t, const GMFileImportInfo *f) {
-  if (!gms_ref(m) || !gms_ref(f) || t < 0 || t > 1) return _EANY_General;
+  if (!gms_ref(m) || !gms_ref(f) || t < 0 || t > MAGNETICS) return _EANY_General;
   std::string text, line, token;
   if (!gms_read_file(f->filename.c_str(), text)) return t == GRAVITY ? _EFIL_GStaNotExist : _EFIL_MStaNotExist;
   int profiles = m->stations[t].profiles;
@@ -562,7 +562,7 @@ GMS_EXPORT int CSharp_IGMSysModel_getHorizonPoints(IGMSysModel *p, IGMNamedHoriz
     }
   return !out->v.empty();
 }
-// The topography is the horizon DEFAULT_TOPOGRAPHY_NAME; its z values are in topo_unit.
+// The topography is the horizon DEFAULT_TOPOGRAPHY_NAME; its z values are in unit.
 GMS_EXPORT void CSharp_IGMSysModel_setTopoSurface__SWIG_1(IGMSysModel *p, int n, const double *x, const double *z, int unit) {
   std::vector<DPoint> pts;
   for (int i = 0; i < n; i++) pts.push_back({x[i], z[i] * internal(unit)});

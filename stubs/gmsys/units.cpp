@@ -1,6 +1,7 @@
 // Stand-in for the native engine: the unit table over the UnitType ids of
 // src/GMSys.SWIG.cs, with names, abbreviations, conversion factors and group lookups.
 #include "gmsys.h"
+#include <cmath>
 #include <strings.h>
 
 namespace {
@@ -15,7 +16,6 @@ struct Unit {
   double factor;  // one of this unit in the internal unit of its kind
 };
 
-const double PI = 3.14159265358979323846;
 
 // Indexed by UnitType id. The internal units are km, mGal, mGal/km, gamma, gamma/km, gamma
 // (Earth field), emu/cc, cgs susceptibility, g/cc, m/s and seconds. Id 14 is reserved.
@@ -39,11 +39,11 @@ const Unit units[] = {
   {"nanotesla/metre", "nT/m", MAGN_GRAD, 1000},
   {"nanotesla/kilometre", "nT/km", MAGN_GRAD, 1},
   {"field gamma", "gamma", FIELD, 1},
-  {"field A/m", "A/m", FIELD, 400 * PI},  // B = mu0 H: 1 A/m gives 400 pi nT
+  {"field A/m", "A/m", FIELD, 400 * M_PI},  // B = mu0 H: 1 A/m gives 400 pi nT
   {"remanence emu/cc", "emu/cc", REMNANT, 1},
   {"remanence A/m", "A/m", REMNANT, 1e-3},
   {"susceptibility cgs", "cgs", SUSC, 1},
-  {"susceptibility SI", "SI", SUSC, 1 / (4 * PI)},
+  {"susceptibility SI", "SI", SUSC, 1 / (4 * M_PI)},
   {"density g/cc", "g/cc", DENS, 1},
   {"density kg/m3", "kg/m3", DENS, 1e-3},
   {"remanence micro-emu/cc", "uemu/cc", REMNANT, 1e-6},
